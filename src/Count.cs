@@ -37,9 +37,9 @@ namespace WordCount
             }
             catch (Exception e)
             {
-                // On a read error the message goes to the console and whatever was already tallied
-                // is still summed.
+                // On a read error the message goes to the console and the error passes to the caller.
                 Console.WriteLine(e.ToString());
+                throw;
             }
             foreach (char key in hash.Keys)         //从哈希统计字符数
             {
@@ -77,6 +77,7 @@ namespace WordCount
             catch (Exception e)
             {
                 Console.WriteLine(e.ToString());
+                throw;
             }
             return count;
         }
@@ -89,13 +90,14 @@ namespace WordCount
                 StreamReader sr = new StreamReader(fileName);
                 string line = sr.ReadToEnd();
                 // Splitting on '\n' gives the break count plus one: "a\nb\n" gives 3 and an empty
-                // file gives 1, while a failed read leaves 0.
+                // file gives 1.
                 count = line.Split(new char[] { '\n' }).Length; //以换行为分隔符分离
                 sr.Close();
             }
             catch ( Exception e)
             {
                 Console.WriteLine(e.ToString());
+                throw;
             }
             return count;
         }

@@ -45,18 +45,25 @@ namespace WordCount
         /// <param name="e"></param>
         private void Ensure_Click(object sender, EventArgs e)
         {
-            // If no file was chosen, fileName is still empty, so each count fails its read and
-            // shows 0.
+            // If no file was chosen, fileName is still empty, so the first count fails its read and
+            // a message says so instead of showing counts.
             Count counter = new Count(fileName);                            //新建统计对象
-            // Each count reads the file again on its own.
-            int char_count = counter.CountChar();                           //调用计数函数
-            int word_count = counter.CountWord();
-            int line_count = counter.CountLines();
-            // safe_name holds just the file name without its folder and labels every result line.
-            string char_str = safe_name + ", 字符数：" + char_count.ToString() + Environment.NewLine;
-            string word_str = safe_name + ", 单词数：" + word_count.ToString() + Environment.NewLine;
-            string line_str = safe_name + ", 行数数：" + line_count.ToString() + Environment.NewLine;
-            result.Text = char_str + word_str + line_str;                   //显示到文本框
+            try
+            {
+                // Each count reads the file again on its own.
+                int char_count = counter.CountChar();                           //调用计数函数
+                int word_count = counter.CountWord();
+                int line_count = counter.CountLines();
+                // safe_name holds just the file name without its folder and labels every result line.
+                string char_str = safe_name + ", 字符数：" + char_count.ToString() + Environment.NewLine;
+                string word_str = safe_name + ", 单词数：" + word_count.ToString() + Environment.NewLine;
+                string line_str = safe_name + ", 行数数：" + line_count.ToString() + Environment.NewLine;
+                result.Text = char_str + word_str + line_str;                   //显示到文本框
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("读取文件失败：" + ex.Message);
+            }
         }
     }
 }

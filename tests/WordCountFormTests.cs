@@ -35,7 +35,7 @@ namespace WordCount.Tests
             string message = null;
             Click("SelectFiles", dialog => Press(dialog, "Cancel"), box =>
             {
-                message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                message = MessageText(box);
                 Press(box, "OK");
             });
             Assert.Equal("打开文件夹失败", message);
@@ -45,8 +45,14 @@ namespace WordCount.Tests
         [Fact]
         public void EnsureShowsTheCountsOfTheChosenFile()
         {
-            Click("Ensure");
-            Assert.Equal(Lines("", 0, 0, 0), form.Controls["result"].Text);
+            string message = null;
+            Click("Ensure", box =>
+            {
+                message = MessageText(box);
+                Press(box, "OK");
+            });
+            Assert.StartsWith("读取文件失败：", message);
+            Assert.Equal("", form.Controls["result"].Text);
 
             File.WriteAllText(file, "hello world, foo\r\nbar baz\r\n");
             Click("SelectFiles", Open(file));
@@ -58,6 +64,14 @@ namespace WordCount.Tests
         {
             string nl = Environment.NewLine;
             return name + ", 字符数：" + chars + nl + name + ", 单词数：" + words + nl + name + ", 行数数：" + lines + nl;
+        }
+
+        /// <summary>
+        /// Mono 把消息框的文字画在窗体上，不放进控件，所以从它的字段里读
+        /// </summary>
+        private static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
         }
 
         private static Action<Form> Open(string path)
