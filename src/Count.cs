@@ -22,16 +22,16 @@ namespace WordCount
 
             try
             {
-                string line = File.ReadAllText(fileName);
-                for (int i = 0; i < line.Length; i++) //统计词频
+                string text = File.ReadAllText(fileName);
+                for (int i = 0; i < text.Length; i++) //统计词频
                 {
-                    if (!hash.ContainsKey(line[i]))
+                    if (!hash.ContainsKey(text[i]))
                     {
-                        hash[line[i]] = 1;
+                        hash[text[i]] = 1;
                     }
                     else
                     {
-                        hash[line[i]] += 1;
+                        hash[text[i]] += 1;
                     }
                 }
             }
@@ -88,10 +88,10 @@ namespace WordCount
             try
             {
                 StreamReader sr = new StreamReader(fileName);
-                string line = sr.ReadToEnd();
+                string text = sr.ReadToEnd();
                 // Splitting on '\n' gives the break count plus one: "a\nb\n" gives 3 and an empty
                 // file gives 1.
-                count = line.Split(new char[] { '\n' }).Length; //以换行为分隔符分离
+                count = text.Split(new char[] { '\n' }).Length; //以换行为分隔符分离
                 sr.Close();
             }
             catch ( Exception e)
